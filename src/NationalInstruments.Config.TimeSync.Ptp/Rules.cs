@@ -28,6 +28,10 @@ namespace NationalInstruments.Config.TimeSync.Ptp
 		{
 			var bindableBag = e.NewValue as BindablePropertyBag;
 			var Rules = sender as Rules;
+			if (bindableBag == null)
+			{
+				return;
+			}
 			Rules._bag = bindableBag.Bag;
 			Rules._bag.PropertyChanged += new EventHandler<SysPropertyEventArgs>(_bag_PropertyChanged);
 
