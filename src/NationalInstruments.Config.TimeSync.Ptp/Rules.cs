@@ -27,13 +27,13 @@ namespace NationalInstruments.Config.TimeSync.Ptp
 		private static void OnPropertyBagPropertyChanged(object sender, DependencyPropertyChangedEventArgs e)
 		{
 			var bindableBag = e.NewValue as BindablePropertyBag;
-			var Rules = sender as Rules;
+			var rules = sender as Rules;
 			if (bindableBag == null)
 			{
 				return;
 			}
-			Rules._bag = bindableBag.Bag;
-			Rules._bag.PropertyChanged += new EventHandler<SysPropertyEventArgs>(_bag_PropertyChanged);
+			rules._bag = bindableBag.Bag;
+			rules._bag.PropertyChanged += new EventHandler<SysPropertyEventArgs>(_bag_PropertyChanged);
 
 			//this is a list of properties the user will see
 			bindableBag.ShowProperty(
