@@ -51,7 +51,6 @@ namespace NationalInstruments.Config.TimeSync.Ptp
 
 		static void _bag_PropertyChanged(object sender, SysPropertyEventArgs e)
 		{
-			var re = e.Tag;
 		}
 	}
 }
